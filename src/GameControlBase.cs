@@ -20,16 +20,16 @@ public class GameControlBase : MonoBehaviour {
 	}
 	public virtual void  Start ()
 	{
-		object GameContolBase = null;
-		if(ConstInstance.useAdMob)GameContolBase  =new AdMobViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
-		else if(ConstInstance.useAdwo)GameContolBase  =new AdwoViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
-		else if(ConstInstance.useUmeng)GameContolBase  =new UmengViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
+		object adViewer = null;
+		if(ConstInstance.useAdMob)adViewer =new AdMobViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
+		else if(ConstInstance.useAdwo)adViewer =new AdwoViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
+		else if(ConstInstance.useUmeng)adViewer =new UmengViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
 		// Each branch casts to the same provider type the matching branch above created, so the
 		// flag order must match. If no flag is set, no provider is created and no old ads are
 		// removed.
-		if(ConstInstance.useAdMob)(GameContolBase as AdMobViewer).destroyOldAds(true);
-		else if(ConstInstance.useAdwo)(GameContolBase as AdwoViewer).destroyOldAds(true);
-		else if(ConstInstance.useUmeng)(GameContolBase as UmengViewer).destroyOldAds(true);
+		if(ConstInstance.useAdMob)(adViewer as AdMobViewer).destroyOldAds(true);
+		else if(ConstInstance.useAdwo)(adViewer as AdwoViewer).destroyOldAds(true);
+		else if(ConstInstance.useUmeng)(adViewer as UmengViewer).destroyOldAds(true);
 	}
 
 	public virtual void updateShot ()
