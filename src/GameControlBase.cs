@@ -21,9 +21,9 @@ public class GameControlBase : MonoBehaviour {
 	public virtual void  Start ()
 	{
 		object adViewer = null;
-		if(ConstInstance.useAdMob)adViewer =new AdMobViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
-		else if(ConstInstance.useAdwo)adViewer =new AdwoViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
-		else if(ConstInstance.useUmeng)adViewer =new UmengViewer((int)ConstInstance.operatorChannel, (int)ConstInstance.buildLocal, false);
+		if(ConstInstance.useAdMob)adViewer =new AdMobViewer(ConstInstance.operatorChannel, ConstInstance.buildLocal, false);
+		else if(ConstInstance.useAdwo)adViewer =new AdwoViewer(ConstInstance.operatorChannel, ConstInstance.buildLocal, false);
+		else if(ConstInstance.useUmeng)adViewer =new UmengViewer(ConstInstance.operatorChannel, ConstInstance.buildLocal, false);
 		// Each branch casts to the same provider type the matching branch above created, so the
 		// flag order must match. If no flag is set, no provider is created and no old ads are
 		// removed.
